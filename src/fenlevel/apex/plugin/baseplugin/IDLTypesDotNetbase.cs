@@ -704,6 +704,26 @@ namespace fenlevel.apex.plugin.baseplugin
         IProject getCurrentProject();
     }
 
+    public interface IProject : IEntity, SCAIService
+    {
+    }
+
+    public interface IModelManager : IEntityManager, SCAIService
+    {
+    }
+
+    public interface IAssemblyManager : IEntityManager, SCAIService
+    {
+    }
+
+    public interface IPartManager : IEntityManager, SCAIService
+    {
+    }
+
+    public interface IInstanceManager : IEntityManager, SCAIService
+    {
+    }
+
     /// <summary>
     /// getByFullName resolves an entity from its full path name.
     /// </summary>
