@@ -44,7 +44,7 @@ namespace fenlevel.apex.plugin.baseplugin
 
 		/// <summary>
 		/// Each item is followed by one space, so the text always ends in " ]": two items give "[a
-		/// b ]", and an empty list gives "[]". A null item throws NullReferenceException.
+		/// b ]", and an empty list gives "[]".
 		/// </summary>
 		public override string ToString()
 		{

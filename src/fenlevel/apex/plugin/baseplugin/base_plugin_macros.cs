@@ -129,7 +129,7 @@ namespace fenlevel.apex.plugin.baseplugin
 
     /// <summary>
     /// SAME_NAME_EXIST (130) and SAME_NAME_EXIST_MSG_CLU (131) sit just below
-    /// WARNING_CANNOT_DO_CURRENT_OPERATION (133), and 132 is still free.
+    /// WARNING_CANNOT_DO_CURRENT_OPERATION (133), with CONTINUE (132) between them.
     /// </summary>
     public struct SAME_NAME_EXIST { public const int value = 130; }
     public struct SAME_NAME_EXIST_MSG_CLU { public const int value = 131; }
