@@ -122,9 +122,8 @@ namespace fenlevel.apex.plugin.baseplugin
 			string result = "[";
 			foreach (IBaseEntity item in this)
 			{
-				// The cast to object reaches the virtual ToString through the interface-typed
-				// item; a null entry still throws NullReferenceException.
-				result = result + ((object)item).ToString() + " ";
+				// A null entry throws NullReferenceException.
+				result = result + item.ToString() + " ";
 			}
 			result = result + "]";
 			return result;
